@@ -60,7 +60,7 @@ namespace KellermanSoftware.ThemedWizard
         /// Draws the image stretched over the area, then the title in bold and the subtitle
         /// under it, left of the icon.
         /// </summary>
-        protected void DrawHeader(Graphics g, Image background, Rectangle area, Rectangle textArea, Rectangle iconArea)
+        internal void DrawHeader(Graphics g, Image background, Rectangle area, Rectangle textArea, Rectangle iconArea)
         {
             // Smoothing would fade the stretched images out at their edges.
             g.InterpolationMode = InterpolationMode.NearestNeighbor;
