@@ -142,17 +142,13 @@ namespace ThemedWizardDemo
         /// </summary>
         public static string ValidateAllControls(Control.ControlCollection ctls, ErrorProvider ep)
         {
-            string txt = string.Empty;
-
             ValidateAllControls(ctls, ep, true);
 
             // Handles pending messages so validation triggered by the focus changes has finished
             // before any errors are read.
             System.Windows.Forms.Application.DoEvents();
 
-            txt = ValidateAllControls(ctls, ep, false);
-
-            return txt;
+            return ValidateAllControls(ctls, ep, false);
         }
 
         private static string ValidateAllControls(Control.ControlCollection ctls, ErrorProvider ep, bool focusOnly)
